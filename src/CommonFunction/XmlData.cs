@@ -1,0 +1,91 @@
+using CommonFunction;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace CommonFunction
+{
+    /// <summary>
+    /// Root type for the extension list stored in property.xml; each ExtItem holds a name and an
+    /// on/off flag.
+    /// </summary>
+    [XmlRootAttribute("ExtGroup")]
+    public class XmlExtGroup
+    {
+        [XmlElement("ExtItem")]
+        public List<XmlExtItem> ExtItem = new List<XmlExtItem>();
+    }
+
+    public class XmlExtItem
+    {
+        [XmlElementAttribute("Name")]
+        public string Name;
+
+        [XmlElementAttribute("Enable")]
+        public bool Enable;
+    }
+
+    public class XmlData
+    {
+        /// <summary>
+        /// Overwrites the file with UTF-8 XML of the given object.
+        /// </summary>
+        public static void XmlSerialize(object xmlObj, string filePath)
+        {
+            XmlSerializer serializer = new XmlSerializer(xmlObj.GetType());
+
+            // リソースディレクトリ
+            filePath = Path.GetFullPath(filePath);
+            // The path argument is replaced, so every call writes to this one fixed file.
+            filePath = @"C:\SnapCapture\property.xml";  // **変更箇所。保存場所はテスト用にcドライブ直下
+            // XMLとして保存する。
+            using (StreamWriter sw = new StreamWriter(filePath, false, Encoding.UTF8))
+            {
+                serializer.Serialize(sw,xmlObj);
+                sw.Close();
+            }
+
+        }
+
+        /// <summary>
+        /// Deserialized data is put only in the local parameter, so the caller's object never
+        /// receives it.
+        /// </summary>
+        public static void XmlDeserialize(object xmlObj, string filePath)
+        {
+            // リソースディレクトリ
+            filePath = Path.GetFullPath(filePath);
+            filePath = @"C:\SnapCapture\property.xml";  // **変更箇所。保存場所はテスト用にcドライブ直下
+
+            if (!File.Exists(filePath))
+            {
+                return;
+            }
+
+            XmlSerializer serializer = new XmlSerializer(xmlObj.GetType());
+            // XMLを読み込んでデシリアライズする
+            using (StreamReader sr = new StreamReader(filePath, Encoding.UTF8))
+            {
+                xmlObj = serializer.Deserialize(sr);
+                sr.Close();
+            }
+        }
+
+        /// <summary>
+        /// Loads the fixed file and gathers the Name and Enable nodes; nothing is written back.
+        /// </summary>
+        public static void XmlUpdate(object xmlObj, string filePath)
+        {
+            var xml = new XmlDocument();
+            filePath = @"C:\SnapCapture\property.xml";  // **変更箇所。保存場所はテスト用にcドライブ直下
+            xml.Load(filePath);
+
+            XmlElement elementRoot = xml.DocumentElement;
+            XmlNodeList xnodeName = elementRoot.GetElementsByTagName("Name");
+            XmlNodeList xnodeEnable = elementRoot.GetElementsByTagName("Enable");
+        }
+
+    }
+}
