@@ -230,11 +230,11 @@ namespace CommonFunction
             try
             {
                 DirectoryInfo dir = new DirectoryInfo(dirPath);
-                // A trailing backslash is added so MOVE_PATH can be joined directly with a file
+                // A trailing separator is added so MOVE_PATH can be joined directly with a file
                 // name.
-                if (!dirPath.EndsWith("\\"))
+                if (!dirPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 {
-                    dirPath = dirPath + "\\";
+                    dirPath = dirPath + Path.DirectorySeparatorChar;
                 }
                 if (!Directory.Exists(dirPath))
                 {
@@ -295,9 +295,9 @@ namespace CommonFunction
         //フォルダのパスの最後に「￥」が付いてない時にファイル作成不能になるため追加
         public static String CheckBackSlash(String filePath)
         {
-            if (!filePath.EndsWith("\\"))
+            if (!filePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                filePath += "\\";
+                filePath += Path.DirectorySeparatorChar;
             }
             return filePath;
         }

@@ -138,8 +138,7 @@ namespace CommonFunction
                 }
                 scIF.FILE_NAME = scIF.FILE_NAME + "." + scIF.EXT_NOW;
                 CmnFunc.CheckDirectory(scIF.SAVE_PATH);
-                // SAVE_PATH must end with a backslash, because the name is joined to it directly.
-                bmp.Save(scIF.SAVE_PATH + scIF.FILE_NAME, iFormat);
+                bmp.Save(CmnFunc.CheckBackSlash(scIF.SAVE_PATH) + scIF.FILE_NAME, iFormat);
                 LogMgr.CaptureLog();
                 // The caller disposes the same bitmap again after this returns.
                 bmp.Dispose();
@@ -169,12 +168,11 @@ namespace CommonFunction
                 string extPt = "";
                 bool Lg = false;
                 sourcePath = CmnFunc.CheckBackSlash(scIF.SAVE_PATH);
-                sourcePath = sourcePath + scIF.FOLDER_NAME + "\\";
+                sourcePath = sourcePath + scIF.FOLDER_NAME + Path.DirectorySeparatorChar;
                 CmnFunc.CheckDirectory(sourcePath);
 
                 // The loop runs lower-case extensions 0..6, then resets i and runs upper-case
-                // 1..6; ExtL[0] is never reached, so "JPG" is skipped, although Windows matching
-                // ignores case anyway.
+                // 0..6, although Windows matching ignores case anyway.
                 for (int i = 0; i <= scItem.ExtNum; i++)
                 {
                     if (!Lg)
@@ -182,7 +180,7 @@ namespace CommonFunction
                         extPt = scItem.ExtS[i];
                         if (i == scItem.ExtNum)
                         {
-                            i = 0;
+                            i = -1;
                             Lg = true;
                         } 
                     }

@@ -38,8 +38,6 @@ namespace CommonFunction
 
             // リソースディレクトリ
             filePath = Path.GetFullPath(filePath);
-            // The path argument is replaced, so every call writes to this one fixed file.
-            filePath = @"C:\SnapCapture\property.xml";  // **変更箇所。保存場所はテスト用にcドライブ直下
             // XMLとして保存する。
             using (StreamWriter sw = new StreamWriter(filePath, false, Encoding.UTF8))
             {
@@ -57,7 +55,6 @@ namespace CommonFunction
         {
             // リソースディレクトリ
             filePath = Path.GetFullPath(filePath);
-            filePath = @"C:\SnapCapture\property.xml";  // **変更箇所。保存場所はテスト用にcドライブ直下
 
             if (!File.Exists(filePath))
             {
@@ -74,12 +71,11 @@ namespace CommonFunction
         }
 
         /// <summary>
-        /// Loads the fixed file and gathers the Name and Enable nodes; nothing is written back.
+        /// Loads the file and gathers the Name and Enable nodes; nothing is written back.
         /// </summary>
         public static void XmlUpdate(object xmlObj, string filePath)
         {
             var xml = new XmlDocument();
-            filePath = @"C:\SnapCapture\property.xml";  // **変更箇所。保存場所はテスト用にcドライブ直下
             xml.Load(filePath);
 
             XmlElement elementRoot = xml.DocumentElement;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Linq;
 using CommonFunction;
 using SnapCapture.Properties;
 
@@ -166,17 +167,15 @@ namespace SnapCapture
             InitializeComponent();
         }
         /// <summary>
-        /// OK always adds the same four extensions, whatever the check boxes say.
+        /// OK makes the checked extensions, in the boxes' order, the main form's choices.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            scIF.GroupExt = new string[] {
-                    Ext.jpg,
-                    Ext.png,
-                    Ext.bmp,
-                    Ext.gif
-             };
+            scIF.GroupExt = new CheckBox[] { extJpg, extPng, extBmp, extGif, extTiff, extIco, extEmf }
+                .Where(ext => ext.Checked).Select(ext => ext.Text).ToArray();
+            ((ComboBox)frmSC.Controls["cmbExt"]).Items.Clear();
             ((ComboBox)frmSC.Controls["cmbExt"]).Items.AddRange(scIF.GroupExt);
+            ((ComboBox)frmSC.Controls["cmbExt"]).SelectedIndex = scIF.GroupExt.Length > 0 ? 0 : -1;
             Close();
 
         }

@@ -6,7 +6,6 @@ namespace SnapCapture
 {
     public partial class SnapCaptureForm : Form
     {
-        CommonFunction.PrintScreenFunction psFunc;
         RamGecTools.KeyboardHook keyboardHook;
 
         private bool key_ctrl;
@@ -143,6 +142,8 @@ namespace SnapCapture
                                     Properties.Resources.ErrorCaption);
                     this.txtOutPath.Text = @"C:\SnapCapture\WorkSpace\";
                     CommonFunction.LogMgr.SystemLog("ディレクトリがないため、初期フォルダパスを設定", MethodBase.GetCurrentMethod().Name);
+                    // The log call above checked its own folder into MOVE_PATH; check the initial folder last.
+                    CommonFunction.CmnFunc.CheckDirectory(this.txtOutPath.Text);
                 }
 
                 // 前回の作業フォルダパスに設定
@@ -182,6 +183,8 @@ namespace SnapCapture
             // runs its action more than once.
             this.keyboardHook.KeyUp += new RamGecTools.KeyboardHook.KeyboardHookCallback(this.Global_KeyUp);
             this.keyboardHook.Install();
+            // v1's hook stands down while this one is installed, so each key acts once.
+            KeyHook.Stop();
         }
 
         private void StopCapt()
@@ -194,6 +197,7 @@ namespace SnapCapture
             this.btnFileRef.Enabled = true;
 
             this.keyboardHook.Uninstall();
+            KeyHook.Start();
             // Removing a new delegate instance works because delegates compare equal by target and
             // method.
             this.keyboardHook.KeyDown -= new RamGecTools.KeyboardHook.KeyboardHookCallback(this.Global_KeyDown);

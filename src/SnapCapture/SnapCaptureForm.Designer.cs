@@ -37,14 +37,27 @@ namespace SnapCapture
         /// </summary>
         private void InitializeComponent()
         {
+            this.MenuStrip = new System.Windows.Forms.MenuStrip();
+            this.MenuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuItemAppEnd = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuItemHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuItemVersion = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnFileRef = new System.Windows.Forms.Button();
+            this.txtOutPath = new System.Windows.Forms.TextBox();
+            this.cmbExt = new System.Windows.Forms.ComboBox();
+            this.btnSave = new System.Windows.Forms.Button();
+            this.btnCapture = new System.Windows.Forms.Button();
+            this.txtFolder = new System.Windows.Forms.TextBox();
+            this.lblFolderPath = new System.Windows.Forms.Label();
+            this.lblFolderName = new System.Windows.Forms.Label();
+            this.cbMonitor = new System.Windows.Forms.CheckBox();
+            this.lblExt = new System.Windows.Forms.Label();
             this.btnPathSelect = new System.Windows.Forms.Button();
             this.lblPath = new System.Windows.Forms.Label();
             this.txtPath = new System.Windows.Forms.TextBox();
-            this.btnCapture = new System.Windows.Forms.Button();
             this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.btnMove = new System.Windows.Forms.Button();
-            this.cmbExt = new System.Windows.Forms.ComboBox();
-            this.lblExt = new System.Windows.Forms.Label();
             this.btnCommonSetting = new System.Windows.Forms.Button();
             this.btnFolderSetting = new System.Windows.Forms.Button();
             this.pnFrame = new System.Windows.Forms.Panel();
@@ -58,13 +71,134 @@ namespace SnapCapture
             this.btnExtSetting = new System.Windows.Forms.Button();
             this.lblExtSetting = new System.Windows.Forms.Label();
             this.btnHelp = new System.Windows.Forms.Button();
+            this.MenuStrip.SuspendLayout();
             this.pnFrame.SuspendLayout();
             this.pnBottom.SuspendLayout();
             this.SuspendLayout();
+            // MenuStrip
+            this.MenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.MenuFile, this.MenuHelp });
+            this.MenuStrip.Location = new System.Drawing.Point(0, 0);
+            this.MenuStrip.Name = "MenuStrip";
+            this.MenuStrip.Size = new System.Drawing.Size(411, 24);
+            this.MenuStrip.TabIndex = 0;
+            this.MenuStrip.Text = "menuStrip1";
+
+            // MenuFile
+            this.MenuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.MenuItemAppEnd });
+            this.MenuFile.Name = "MenuFile";
+            this.MenuFile.Size = new System.Drawing.Size(67, 20);
+            this.MenuFile.Text = "ファイル(&F)";
+
+            // MenuItemAppEnd
+            this.MenuItemAppEnd.Name = "MenuItemAppEnd";
+            this.MenuItemAppEnd.Size = new System.Drawing.Size(113, 22);
+            this.MenuItemAppEnd.Text = "終了(&X)";
+            this.MenuItemAppEnd.Click += new System.EventHandler(this.MenuItemAppEnd_Click);
+
+            // MenuHelp
+            this.MenuHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.MenuItemHelp, this.MenuItemVersion });
+            this.MenuHelp.Name = "MenuHelp";
+            this.MenuHelp.Size = new System.Drawing.Size(65, 20);
+            this.MenuHelp.Text = "ヘルプ(&H)";
+
+            // MenuItemHelp
+            this.MenuItemHelp.Name = "MenuItemHelp";
+            this.MenuItemHelp.Size = new System.Drawing.Size(157, 22);
+            this.MenuItemHelp.Text = "ヘルプ(&H)";
+            this.MenuItemHelp.Click += new System.EventHandler(this.MenuItemHelp_Click);
+
+            // MenuItemVersion
+            this.MenuItemVersion.Name = "MenuItemVersion";
+            this.MenuItemVersion.Size = new System.Drawing.Size(157, 22);
+            this.MenuItemVersion.Text = "バージョン情報(&V)";
+            this.MenuItemVersion.Click += new System.EventHandler(this.MenuItemVersion_Click);
+
+            // btnFileRef
+            this.btnFileRef.Location = new System.Drawing.Point(347, 69);
+            this.btnFileRef.Name = "btnFileRef";
+            this.btnFileRef.Size = new System.Drawing.Size(50, 23);
+            this.btnFileRef.TabIndex = 2;
+            this.btnFileRef.Text = "参照";
+            this.btnFileRef.UseVisualStyleBackColor = true;
+            this.btnFileRef.Click += new System.EventHandler(this.btnFileRef_Click);
+
+            //txtOutPath
+            this.txtOutPath.Location = new System.Drawing.Point(137, 69);
+            this.txtOutPath.Multiline = true;
+            this.txtOutPath.Name = "txtOutPath";
+            this.txtOutPath.Size = new System.Drawing.Size(204, 23);
+            this.txtOutPath.TabIndex = 3;
+
+            // cmbExt
+            this.cmbExt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbExt.FormattingEnabled = true;
+            this.cmbExt.Location = new System.Drawing.Point(137, 122);
+            this.cmbExt.Name = "cmbExt";
+            this.cmbExt.Size = new System.Drawing.Size(107, 20);
+            this.cmbExt.TabIndex = 6;
+
+            // btnSave
+            this.btnSave.Location = new System.Drawing.Point(12, 154);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(86, 39);
+            this.btnSave.TabIndex = 7;
+            this.btnSave.Text = "ファイル移動(Ctrl+M)";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+
+            // btnCapture
+            this.btnCapture.Location = new System.Drawing.Point(12, 54);
+            this.btnCapture.Name = "btnCapture";
+            this.btnCapture.Size = new System.Drawing.Size(86, 39);
+            this.btnCapture.TabIndex = 8;
+            this.btnCapture.Text = "キャプチャ(PrtSc)";
+            this.btnCapture.UseVisualStyleBackColor = true;
+            this.btnCapture.Click += new System.EventHandler(this.btnCapture_Click);
+
+            // txtFolder
+            this.txtFolder.Location = new System.Drawing.Point(137, 170);
+            this.txtFolder.Multiline = true;
+            this.txtFolder.Name = "txtFolder";
+            this.txtFolder.Size = new System.Drawing.Size(204, 23);
+            this.txtFolder.TabIndex = 9;
+
+            // lblFolderPath
+            this.lblFolderPath.AutoSize = true;
+            this.lblFolderPath.Location = new System.Drawing.Point(137, 54);
+            this.lblFolderPath.Name = "lblFolderPath";
+            this.lblFolderPath.Size = new System.Drawing.Size(95, 12);
+            this.lblFolderPath.TabIndex = 10;
+            this.lblFolderPath.Text = "出力先フォルダパス";
+
+            // lblFolderName
+            this.lblFolderName.AutoSize = true;
+            this.lblFolderName.Location = new System.Drawing.Point(137, 155);
+            this.lblFolderName.Name = "lblFolderName";
+            this.lblFolderName.Size = new System.Drawing.Size(88, 12);
+            this.lblFolderName.TabIndex = 11;
+            this.lblFolderName.Text = "保存用フォルダ名";
+
+            // cbMonitor
+            this.cbMonitor.AutoSize = true;
+            this.cbMonitor.Location = new System.Drawing.Point(12, 34);
+            this.cbMonitor.Name = "cbMonitor";
+            this.cbMonitor.Size = new System.Drawing.Size(15, 14);
+            this.cbMonitor.TabIndex = 12;
+            this.cbMonitor.UseVisualStyleBackColor = true;
+            this.cbMonitor.CheckedChanged += new System.EventHandler(this.cbMonitor_CheckedChanged);
+
+            // lblExt
+            this.lblExt.AutoSize = true;
+            this.lblExt.Location = new System.Drawing.Point(137, 104);
+            this.lblExt.Name = "lblExt";
+            this.lblExt.Size = new System.Drawing.Size(41, 12);
+            this.lblExt.TabIndex = 13;
+            this.lblExt.Text = "拡張子";
+
             // 
             // btnPathSelect
             // 
-            this.btnPathSelect.Location = new System.Drawing.Point(322, 29);
+            this.btnPathSelect.Location = new System.Drawing.Point(322, 221);
             this.btnPathSelect.Name = "btnPathSelect";
             this.btnPathSelect.Size = new System.Drawing.Size(75, 23);
             this.btnPathSelect.TabIndex = 3;
@@ -75,7 +209,7 @@ namespace SnapCapture
             // lblPath
             // 
             this.lblPath.AutoSize = true;
-            this.lblPath.Location = new System.Drawing.Point(48, 13);
+            this.lblPath.Location = new System.Drawing.Point(48, 205);
             this.lblPath.Name = "lblPath";
             this.lblPath.Size = new System.Drawing.Size(130, 12);
             this.lblPath.TabIndex = 0;
@@ -83,20 +217,10 @@ namespace SnapCapture
             // 
             // txtPath
             // 
-            this.txtPath.Location = new System.Drawing.Point(61, 29);
+            this.txtPath.Location = new System.Drawing.Point(61, 221);
             this.txtPath.Name = "txtPath";
             this.txtPath.Size = new System.Drawing.Size(255, 19);
             this.txtPath.TabIndex = 2;
-            // 
-            // btnCapture
-            // 
-            this.btnCapture.Location = new System.Drawing.Point(61, 62);
-            this.btnCapture.Name = "btnCapture";
-            this.btnCapture.Size = new System.Drawing.Size(416, 40);
-            this.btnCapture.TabIndex = 0;
-            this.btnCapture.Text = "キャプチャ";
-            this.btnCapture.UseVisualStyleBackColor = true;
-            this.btnCapture.Click += new System.EventHandler(this.btnCapture_Click);
             // 
             // folderBrowserDialog
             // 
@@ -104,35 +228,13 @@ namespace SnapCapture
             // 
             // btnMove
             // 
-            this.btnMove.Location = new System.Drawing.Point(61, 105);
+            this.btnMove.Location = new System.Drawing.Point(61, 250);
             this.btnMove.Name = "btnMove";
             this.btnMove.Size = new System.Drawing.Size(416, 40);
             this.btnMove.TabIndex = 1;
             this.btnMove.Text = "ファイル移動";
             this.btnMove.UseVisualStyleBackColor = true;
             this.btnMove.Click += new System.EventHandler(this.btnMove_Click);
-            // 
-            // cmbExt
-            // 
-            this.cmbExt.Items.AddRange(new object[] {
-            Ext.jpg,
-            Ext.png,
-            Ext.bmp,
-            "gif"});
-            this.cmbExt.Location = new System.Drawing.Point(400, 29);
-            this.cmbExt.Name = "cmbExt";
-            this.cmbExt.Size = new System.Drawing.Size(77, 20);
-            this.cmbExt.TabIndex = 4;
-            this.cmbExt.Text = "jpg";
-            // 
-            // lblExt
-            // 
-            this.lblExt.AutoSize = true;
-            this.lblExt.Location = new System.Drawing.Point(399, 13);
-            this.lblExt.Name = "lblExt";
-            this.lblExt.Size = new System.Drawing.Size(60, 12);
-            this.lblExt.TabIndex = 8;
-            this.lblExt.Text = "出力拡張子";
             // 
             // btnCommonSetting
             // 
@@ -168,7 +270,7 @@ namespace SnapCapture
             this.pnFrame.Controls.Add(this.pnBottom);
             this.pnFrame.Controls.Add(this.btnUpdate);
             this.pnFrame.Controls.Add(this.label1);
-            this.pnFrame.Location = new System.Drawing.Point(9, 197);
+            this.pnFrame.Location = new System.Drawing.Point(9, 297);
             this.pnFrame.Name = "pnFrame";
             this.pnFrame.Size = new System.Drawing.Size(490, 223);
             this.pnFrame.TabIndex = 12;
@@ -283,17 +385,27 @@ namespace SnapCapture
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(504, 429);
+            this.ClientSize = new System.Drawing.Size(504, 529);
             this.Controls.Add(this.pnFrame);
             this.Controls.Add(this.lblExt);
-            this.Controls.Add(this.cmbExt);
-            this.Controls.Add(this.btnMove);
+            this.Controls.Add(this.cbMonitor);
+            this.Controls.Add(this.lblFolderName);
+            this.Controls.Add(this.lblFolderPath);
+            this.Controls.Add(this.txtFolder);
             this.Controls.Add(this.btnCapture);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.cmbExt);
+            this.Controls.Add(this.txtOutPath);
+            this.Controls.Add(this.btnFileRef);
+            this.Controls.Add(this.MenuStrip);
+            this.Controls.Add(this.btnMove);
             this.Controls.Add(this.txtPath);
             this.Controls.Add(this.lblPath);
             this.Controls.Add(this.btnPathSelect);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = global::SnapCapture.Properties.Resources.SnapCaptureSys;
+            this.KeyPreview = true;
+            this.MainMenuStrip = this.MenuStrip;
             this.MaximizeBox = false;
             this.Name = "SnapCaptureForm";
             this.ShowInTaskbar = false;
@@ -301,6 +413,8 @@ namespace SnapCapture
             this.TopMost = true;
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SnapCaptureForm_FormClosed);
             this.Load += new System.EventHandler(this.frmSnapCapture_Load);
+            this.MenuStrip.ResumeLayout(false);
+            this.MenuStrip.PerformLayout();
             this.pnFrame.ResumeLayout(false);
             this.pnFrame.PerformLayout();
             this.pnBottom.ResumeLayout(false);
@@ -312,14 +426,29 @@ namespace SnapCapture
 
         #endregion
 
+        private System.Windows.Forms.MenuStrip MenuStrip;
+
+        private System.Windows.Forms.ToolStripMenuItem MenuFile;
+        private System.Windows.Forms.ToolStripMenuItem MenuHelp;
+        private System.Windows.Forms.ToolStripMenuItem MenuItemHelp;
+        private System.Windows.Forms.ToolStripMenuItem MenuItemVersion;
+        private System.Windows.Forms.ToolStripMenuItem MenuItemAppEnd;
+
+        private System.Windows.Forms.Button btnFileRef;
+        private System.Windows.Forms.TextBox txtOutPath;
+        private System.Windows.Forms.ComboBox cmbExt;      
+        private System.Windows.Forms.Button btnSave;
+        private System.Windows.Forms.Button btnCapture;
+        private System.Windows.Forms.TextBox txtFolder;
+        private System.Windows.Forms.Label lblFolderPath;
+        private System.Windows.Forms.Label lblFolderName;
+        private System.Windows.Forms.CheckBox cbMonitor;
+        private System.Windows.Forms.Label lblExt;
         private Button btnPathSelect;
         private Label lblPath;
         private TextBox txtPath;
-        private Button btnCapture;
         private FolderBrowserDialog folderBrowserDialog;
         private Button btnMove;
-        private ComboBox cmbExt;
-        private Label lblExt;
         private Button btnCommonSetting;
         private Button btnFolderSetting;
         private Panel pnFrame;

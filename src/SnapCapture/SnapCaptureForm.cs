@@ -29,11 +29,6 @@ namespace SnapCapture
         #endregion
 
         #region クラスイベント
-        public SnapCaptureForm()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// The hook starts before the handler is attached, so a key pressed in between is not
         /// handled.
@@ -67,10 +62,8 @@ namespace SnapCapture
             {
                 return;
             }
-            // The file is read as XmlExtItem while its root is ExtGroup; that mismatch makes
-            // Deserialize throw, and Load does not catch it.
             FileStream fs = new FileStream(m_propFile, FileMode.Open);
-            var i = (XmlExtItem)serializer.Deserialize(fs);
+            var i = (XmlExtGroup)serializer.Deserialize(fs);
             fs.Close();        
         }
 
@@ -83,33 +76,11 @@ namespace SnapCapture
             System.Environment.Exit(0);
         }
 
-        private void btnCapture_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                // Checking the typed folder also sets MOVE_PATH; the image itself is saved under
-                // SAVE_PATH.
-                CmnFunc.CheckDirectory(txtPath.Text);
-                psFunc.psFuncInit();
-                psFunc.printScreenAllDisp();
-            }
-            catch (Exception)
-            {
-                MessageBox.Show(
-                    Resources.ErrCaptureFailed,
-                    Resources.ErrorCaption,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Error
-                    );
-                LogMgr.SystemLog("画像キャプチャ失敗", MethodBase.GetCurrentMethod().Name);
-            }
-        }
-
         private void btnMove_Click(object sender, EventArgs e)
         {
             try
             {
-                psFunc.moveImage2Folder();
+                btnSave_Click(sender, e);
             }
             catch (Exception)
             {
@@ -222,7 +193,7 @@ namespace SnapCapture
                 // The capture runs before the flash, so the saved image does not include the flash
                 // colour.
                 psFunc.psFuncInit();
-                psFunc.printScreenAllDisp();
+                Invoke(new Action(() => btnCapture_Click(this, EventArgs.Empty)));
                 lock (syncObject)
                 {
                     Invoke(new Action(() =>
@@ -241,7 +212,7 @@ namespace SnapCapture
             }
             else if (key == (Keys.Control | Keys.M))
             {
-                psFunc.moveImage2Folder();
+                Invoke(new Action(() => btnSave_Click(this, EventArgs.Empty)));
                 lock (syncObject)
                 {
                     Invoke(new Action(() =>
