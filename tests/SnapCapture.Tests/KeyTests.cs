@@ -52,22 +52,13 @@ namespace SnapCapture.Tests
             Assert.Single(Directory.GetFiles(Out));
         }
 
-        [Fact]
-        public void KeysActOnceThroughTheMonitoringHook()
+        // Monitoring on: v2's hook; only PrtSc capture on: v1's hook.
+        [Theory]
+        [InlineData(true, false)]
+        [InlineData(false, true)]
+        public void KeysActOnceThroughTheHookThatIsOn(bool monitor, bool startStop)
         {
-            var form = StartWith(true, false);
-            PressKeys(form);
-
-            Assert.Equal(1, CaptureLines());
-            Assert.Single(Directory.GetFiles(Path.Combine(Out, "001")));
-            Assert.Equal(new[] { Path.Combine(Out, "001") }, Directory.GetDirectories(Out));
-            Assert.Equal("002", Find<TextBox>(form, "txtFolder").Text);
-        }
-
-        [Fact]
-        public void KeysActOnceThroughTheStartStopHook()
-        {
-            var form = StartWith(false, true);
+            var form = StartWith(monitor, startStop);
             PressKeys(form);
 
             Assert.Equal(1, CaptureLines());
