@@ -32,7 +32,8 @@ namespace SnapCapture.Tests
 
         protected WindowTest()
         {
-            Work = Path.Combine(Path.GetTempPath(), "snapcapture-test-" + Guid.NewGuid().ToString("N"));
+            // Under the home folder, where the folder dialog's tree (rooted at Desktop) reaches.
+            Work = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "snapcapture-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Work);
             Environment.CurrentDirectory = Work;
             scIF.flgStartStop = false;
@@ -99,8 +100,10 @@ namespace SnapCapture.Tests
             timer.Start();
         }
 
-        /// <summary>Closes the next message box and returns its text through the list.</summary>
-        protected List<string> CloseNextMessage()
+        /// <summary>
+        /// Closes the next message box, then runs next, and returns the box's text through the list.
+        /// </summary>
+        protected List<string> CloseNextMessage(Action next = null)
         {
             var texts = new List<string>();
             OnNextDialog(box =>
@@ -108,6 +111,7 @@ namespace SnapCapture.Tests
                 FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 texts.Add(text == null ? box.Text : (string)text.GetValue(box));
                 box.Close();
+                next?.Invoke();
             });
             return texts;
         }
@@ -126,6 +130,7 @@ namespace SnapCapture.Tests
                 Application.DoEvents();
             }
             Environment.CurrentDirectory = Path.GetTempPath();
+            Directory.Delete(Work, true);
             guard.Dispose();
             timers.ForEach(timer => timer.Dispose());
             Assert.Empty(unexpected);
