@@ -274,9 +274,9 @@ namespace CommonFunction
                 FileInfo dir = new FileInfo(filePath);
                 if (!File.Exists(filePath))
                 {
-                    // FileInfo.Create returns an open stream that is not closed here, so the new
-                    // file stays locked until the stream is collected.
-                    dir.Create();
+                    // FileInfo.Create returns an open stream; it is closed so the new file is not
+                    // left locked.
+                    dir.Create().Close();
                     return false;
                 }
                 else
@@ -303,8 +303,8 @@ namespace CommonFunction
         }
 
         /// <summary>
-        /// Compares the whole text returned by UpdateUrl with the product version; any difference,
-        /// including extra whitespace, is reported as an update.
+        /// Compares the text returned by UpdateUrl, less surrounding whitespace such as a trailing
+        /// newline, with the product version; any difference is reported as an update.
         /// </summary>
         public static void SystemUpdate()
         {
@@ -320,16 +320,18 @@ namespace CommonFunction
                     return;
                 }
 
-                WebClient wc = new WebClient();
-                Stream st = wc.OpenRead(scItem.UpdateUrl);
+                string strUTF8;
+                using (WebClient wc = new WebClient())
+                using (Stream st = wc.OpenRead(scItem.UpdateUrl))
+                {
+                    // The response is decoded with code page 51932 (EUC-JP), despite the variable
+                    // name.
+                    strUTF8 = new StreamReader(st, Encoding.GetEncoding(51932)).ReadToEnd();
+                    st.Close();
+                    wc.Dispose();
+                }
 
-                // The response is decoded with code page 51932 (EUC-JP), despite the variable
-                // name.
-                string strUTF8 = new StreamReader(st, Encoding.GetEncoding(51932)).ReadToEnd();
-                st.Close();
-                wc.Dispose();
-
-                if (strUTF8 != Application.ProductVersion)
+                if (strUTF8.Trim() != Application.ProductVersion)
                 {
                     MessageBox.Show("アップデートがあります");
                     LogMgr.SystemLog("アップデートあり", MethodBase.GetCurrentMethod().Name);

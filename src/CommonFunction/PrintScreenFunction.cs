@@ -90,15 +90,16 @@ namespace CommonFunction
             {
                 ImageFormat iFormat = ImageFormat.Jpeg;
                 DateTime nowTime = DateTime.Now;
-                // The parts are not zero-padded, so 2024-01-11 01:05:09 becomes "2024111159" and
-                // different times can give the same name.
+                // The parts are zero-padded and end in milliseconds, so each capture gets its own
+                // name, such as "20240111010509123".
                 scIF.FILE_NAME = (
                     nowTime.Year.ToString()
-                    + nowTime.Month.ToString()
-                    + nowTime.Day.ToString()
-                    + nowTime.Hour.ToString()
-                    + nowTime.Minute.ToString()
-                    + nowTime.Second.ToString()
+                    + nowTime.Month.ToString("00")
+                    + nowTime.Day.ToString("00")
+                    + nowTime.Hour.ToString("00")
+                    + nowTime.Minute.ToString("00")
+                    + nowTime.Second.ToString("00")
+                    + nowTime.Millisecond.ToString("000")
                     );
                 // Any value not in the list, null included, falls back to jpg.
                 switch (scIF.EXT_NOW)
@@ -138,7 +139,28 @@ namespace CommonFunction
                 }
                 scIF.FILE_NAME = scIF.FILE_NAME + "." + scIF.EXT_NOW;
                 CmnFunc.CheckDirectory(scIF.SAVE_PATH);
-                bmp.Save(CmnFunc.CheckBackSlash(scIF.SAVE_PATH) + scIF.FILE_NAME, iFormat);
+                if (scIF.EXT_NOW == Ext.ico)
+                {
+                    // GDI+ has no icon encoder, so the icon file is written here around the image as
+                    // PNG; a size of 256 pixels or more is 0 in its size bytes.
+                    using (MemoryStream png = new MemoryStream())
+                    using (BinaryWriter icon = new BinaryWriter(File.Create(CmnFunc.CheckBackSlash(scIF.SAVE_PATH) + scIF.FILE_NAME)))
+                    {
+                        bmp.Save(png, ImageFormat.Png);
+                        // Header: reserved, type 1 (icon), one image.
+                        icon.Write((short)0); icon.Write((short)1); icon.Write((short)1);
+                        // Entry: width, height, no palette, 1 plane, 32 bits, PNG length, offset 22.
+                        icon.Write((byte)(bmp.Width < 256 ? bmp.Width : 0));
+                        icon.Write((byte)(bmp.Height < 256 ? bmp.Height : 0));
+                        icon.Write((short)0); icon.Write((short)1); icon.Write((short)32);
+                        icon.Write((int)png.Length); icon.Write(22);
+                        png.WriteTo(icon.BaseStream);
+                    }
+                }
+                else
+                {
+                    bmp.Save(CmnFunc.CheckBackSlash(scIF.SAVE_PATH) + scIF.FILE_NAME, iFormat);
+                }
                 LogMgr.CaptureLog();
                 // The caller disposes the same bitmap again after this returns.
                 bmp.Dispose();

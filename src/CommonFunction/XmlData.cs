@@ -48,17 +48,16 @@ namespace CommonFunction
         }
 
         /// <summary>
-        /// Deserialized data is put only in the local parameter, so the caller's object never
-        /// receives it.
+        /// Returns the object read from the file, or the given object when there is no file.
         /// </summary>
-        public static void XmlDeserialize(object xmlObj, string filePath)
+        public static object XmlDeserialize(object xmlObj, string filePath)
         {
             // リソースディレクトリ
             filePath = Path.GetFullPath(filePath);
 
             if (!File.Exists(filePath))
             {
-                return;
+                return xmlObj;
             }
 
             XmlSerializer serializer = new XmlSerializer(xmlObj.GetType());
@@ -68,6 +67,7 @@ namespace CommonFunction
                 xmlObj = serializer.Deserialize(sr);
                 sr.Close();
             }
+            return xmlObj;
         }
 
         /// <summary>

@@ -66,17 +66,19 @@ namespace SnapCapture.Tests
             Find<CheckBox>(form, "cbMonitor").Checked = true;
             Find<ComboBox>(form, "cmbExt").SelectedItem = "png";
             Click(form, "btnCapture");
+            Click(form, "btnCapture");
 
-            string file = Path.GetFileName(Directory.GetFiles(Out).Single());
-            Assert.Matches(@"^\d{10,14}\.png$", file);
+            Assert.Equal(2, Directory.GetFiles(Out).Length);
+            string file = Directory.GetFiles(Out).Select(Path.GetFileName).Max();
+            Assert.Matches(@"^\d{17}\.png$", file);
             using (var image = Image.FromFile(Path.Combine(Out, file)))
             {
                 Assert.Equal(Screen.PrimaryScreen.Bounds.Size, image.Size);
             }
             string[] log = Log(scItem.captLogFile).Trim().Split('\n');
-            Assert.Equal(2, log.Length);
+            Assert.Equal(3, log.Length);
             Assert.StartsWith("実行日時", log[0]);
-            Assert.EndsWith("," + file, log[1].Trim());
+            Assert.EndsWith("," + file, log[2].Trim());
         }
 
         [Fact]

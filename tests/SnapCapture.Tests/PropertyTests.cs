@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,13 +26,23 @@ namespace SnapCapture.Tests
             Find<TextBox>(form, "txtOutPath").Text = output;
             Find<CheckBox>(form, "cbMonitor").Checked = true;
 
-            ChooseExtensions(form, "btnOK", "extTiff", "extPng");
+            ChooseExtensions(form, "btnOK", "extIco", "extTiff", "extPng");
 
             var cmbExt = Find<ComboBox>(form, "cmbExt");
-            Assert.Equal(new[] { "png", "tiff" }, cmbExt.Items.Cast<string>());
+            Assert.Equal(new[] { "png", "tiff", "ico" }, cmbExt.Items.Cast<string>());
             Assert.Equal("png", cmbExt.Text);
             Click(form, "btnCapture");
             Assert.EndsWith(".png", Directory.GetFiles(output).Single());
+
+            // An icon file: its header, then the image as PNG from byte 22.
+            cmbExt.SelectedItem = "ico";
+            Click(form, "btnCapture");
+            byte[] icon = File.ReadAllBytes(Directory.GetFiles(output, "*.ico").Single());
+            Assert.Equal(new byte[] { 0, 0, 1, 0, 1, 0 }, icon.Take(6));
+            using (var image = Image.FromStream(new MemoryStream(icon, 22, icon.Length - 22)))
+            {
+                Assert.Equal(Screen.PrimaryScreen.Bounds.Size, image.Size);
+            }
         }
 
         [Fact]

@@ -40,10 +40,12 @@ namespace SnapCapture.Tests
             }
         }
 
-        [Fact]
-        public void SameVersionSaysNoUpdate()
+        [Theory]
+        [InlineData("")]
+        [InlineData("\n")]
+        public void SameVersionSaysNoUpdate(string end)
         {
-            Assert.Equal("アップデートがありません", CheckWithServed(Start(), ProductVersion));
+            Assert.Equal("アップデートがありません", CheckWithServed(Start(), ProductVersion + end));
             Assert.Contains("SystemUpdate,アップデートなし", Log(scItem.sysLogFile));
         }
 
