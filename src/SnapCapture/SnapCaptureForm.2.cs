@@ -142,12 +142,11 @@ namespace SnapCapture
                                     Properties.Resources.ErrorCaption);
                     this.txtOutPath.Text = @"C:\SnapCapture\WorkSpace\";
                     CommonFunction.LogMgr.SystemLog("ディレクトリがないため、初期フォルダパスを設定", MethodBase.GetCurrentMethod().Name);
-                    // The log call above checked its own folder into MOVE_PATH; check the initial folder last.
-                    CommonFunction.CmnFunc.CheckDirectory(this.txtOutPath.Text);
                 }
 
-                // 前回の作業フォルダパスに設定
-                this.txtOutPath.Text = CommonFunction.scIF.MOVE_PATH;
+                // The output folder as checked, with a trailing separator; MOVE_PATH holds whichever
+                // folder was checked last, the log's included.
+                this.txtOutPath.Text = CommonFunction.CmnFunc.CheckBackSlash(this.txtOutPath.Text);
                 // 相対パスの場合、絶対パスに編集
                 if (System.IO.Path.IsPathRooted(this.txtOutPath.Text) == false)
                 {
@@ -260,6 +259,7 @@ namespace SnapCapture
                 txtOutPath.Text = fbd.SelectedPath;
                 CommonFunction.LogMgr.SystemLog("フォルダ選択完了", MethodBase.GetCurrentMethod().Name);
             }
+            fbd.Dispose();
         }
 
         private void MenuItemAppEnd_Click(object sender, EventArgs e)

@@ -50,9 +50,11 @@ namespace SnapCapture
             m_propFile = scItem.relativeXml+ "property.xml";
             serializer = new XmlSerializer(typeof(XmlExtGroup));
 
-            // Writes an empty list before reading it, so any saved settings are overwritten on
-            // every start.
-            XmlData.XmlSerialize(new XmlExtGroup(), m_propFile);
+            // Writes an empty list only when there is no file yet, so saved settings are kept.
+            if (!File.Exists(m_propFile))
+            {
+                XmlData.XmlSerialize(new XmlExtGroup(), m_propFile);
+            }
             XmlData.XmlDeserialize(new XmlExtGroup(), m_propFile);
 
             m_propFile = scItem.relativeXml + "property.xml";
@@ -62,9 +64,11 @@ namespace SnapCapture
             {
                 return;
             }
-            FileStream fs = new FileStream(m_propFile, FileMode.Open);
-            var i = (XmlExtGroup)serializer.Deserialize(fs);
-            fs.Close();        
+            using (FileStream fs = new FileStream(m_propFile, FileMode.Open))
+            {
+                var i = (XmlExtGroup)serializer.Deserialize(fs);
+                fs.Close();
+            }
         }
 
         /// <summary>
@@ -107,7 +111,11 @@ namespace SnapCapture
                     MessageBoxIcon.Error
                     );
             }
-            folderBrowserDialog.ShowDialog();
+            // Cancel keeps the current path.
+            if (folderBrowserDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             txtPath.Text = folderBrowserDialog.SelectedPath;
             // A drive root comes back as "D:" (length 2); the backslash turns it into "D:\" so
             // later file names join correctly.
@@ -193,7 +201,21 @@ namespace SnapCapture
                 // The capture runs before the flash, so the saved image does not include the flash
                 // colour.
                 psFunc.psFuncInit();
-                Invoke(new Action(() => btnCapture_Click(this, EventArgs.Empty)));
+                try
+                {
+                    Invoke(new Action(() => btnCapture_Click(this, EventArgs.Empty)));
+                }
+                catch (Exception)
+                {
+                    // Nothing may leave this async void handler, or the process ends.
+                    MessageBox.Show(
+                        Resources.ErrCaptureFailed,
+                        Resources.ErrorCaption,
+                        MessageBoxButtons.OK,
+                        MessageBoxIcon.Error
+                        );
+                    LogMgr.SystemLog("画像キャプチャ失敗", nameof(KeyHook_OnKeyDown));
+                }
                 lock (syncObject)
                 {
                     Invoke(new Action(() =>
@@ -217,7 +239,7 @@ namespace SnapCapture
                 {
                     Invoke(new Action(() =>
                     {
-                        this.BackColor = Color.PaleTurquoise;
+                        this.BackColor = Color.AntiqueWhite;
                     }));
                     Thread.Sleep(150);
                     Invoke(new Action(() =>

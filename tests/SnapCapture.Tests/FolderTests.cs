@@ -41,16 +41,18 @@ namespace SnapCapture.Tests
             Assert.Equal(ok, Log(scItem.sysLogFile).Contains("フォルダ選択完了"));
         }
 
-        [Fact]
-        public void BaseFolderChoiceWarnsFirstWhenTheBoxIsEmptyThenFillsTheBoxAndMakesTheFolder()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void BaseFolderChoiceWarnsFirstWhenTheBoxIsEmptyThenOnOkFillsTheBoxAndMakesTheFolder(bool ok)
         {
             var form = Start();
-            var messages = CloseNextMessage(() => ChooseFolder(true, removed: true));
+            var messages = CloseNextMessage(() => ChooseFolder(ok, removed: true));
             Click(form, "btnPathSelect");
 
             Assert.Equal(new[] { "画像保存先フォルダ基本パスが作成できません。フォルダを選択してください。" }, messages);
-            Assert.Equal(Chosen, Find<TextBox>(form, "txtPath").Text);
-            Assert.True(Directory.Exists(Chosen));
+            Assert.Equal(ok ? Chosen : "", Find<TextBox>(form, "txtPath").Text);
+            Assert.Equal(ok, Directory.Exists(Chosen));
         }
     }
 }

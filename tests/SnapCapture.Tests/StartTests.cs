@@ -12,7 +12,7 @@ namespace SnapCapture.Tests
     public class StartTests : WindowTest
     {
         [Fact]
-        public void StartShowsDefaultsLogsAndWritesSettings()
+        public void StartShowsDefaultsLogsAndWritesSettingsOnce()
         {
             var form = Start();
 
@@ -24,6 +24,10 @@ namespace SnapCapture.Tests
             {
                 Assert.IsType<XmlExtGroup>(new XmlSerializer(typeof(XmlExtGroup)).Deserialize(file));
             }
+            // Saved settings are kept at the next start.
+            File.WriteAllText(scItem.propertyFile, "<ExtGroup><ExtItem /></ExtGroup>");
+            Start();
+            Assert.Equal("<ExtGroup><ExtItem /></ExtGroup>", File.ReadAllText(scItem.propertyFile));
         }
 
         static ToolStripItem Menu(Form form, string menu, string item)
