@@ -271,12 +271,12 @@ namespace CommonFunction
         {
             try
             {
-                FileInfo dir = new FileInfo(filePath);
+                FileInfo file = new FileInfo(filePath);
                 if (!File.Exists(filePath))
                 {
                     // FileInfo.Create returns an open stream; it is closed so the new file is not
                     // left locked.
-                    dir.Create().Close();
+                    file.Create().Close();
                     return false;
                 }
                 else
@@ -320,18 +320,17 @@ namespace CommonFunction
                     return;
                 }
 
-                string strUTF8;
+                string newestVersion;
                 using (WebClient wc = new WebClient())
                 using (Stream st = wc.OpenRead(scItem.UpdateUrl))
                 {
-                    // The response is decoded with code page 51932 (EUC-JP), despite the variable
-                    // name.
-                    strUTF8 = new StreamReader(st, Encoding.GetEncoding(51932)).ReadToEnd();
+                    // The response is decoded with code page 51932 (EUC-JP).
+                    newestVersion = new StreamReader(st, Encoding.GetEncoding(51932)).ReadToEnd();
                     st.Close();
                     wc.Dispose();
                 }
 
-                if (strUTF8.Trim() != Application.ProductVersion)
+                if (newestVersion.Trim() != Application.ProductVersion)
                 {
                     MessageBox.Show("アップデートがあります");
                     LogMgr.SystemLog("アップデートあり", MethodBase.GetCurrentMethod().Name);

@@ -185,40 +185,40 @@ namespace CommonFunction
         {
             try
             {
-                string[] fileName;
-                string sourcePath, filePath;
+                string[] filePaths;
+                string destPath, fileName;
                 string extPt = "";
-                bool Lg = false;
-                sourcePath = CmnFunc.CheckBackSlash(scIF.SAVE_PATH);
-                sourcePath = sourcePath + scIF.FOLDER_NAME + Path.DirectorySeparatorChar;
-                CmnFunc.CheckDirectory(sourcePath);
+                bool upperCase = false;
+                destPath = CmnFunc.CheckBackSlash(scIF.SAVE_PATH);
+                destPath = destPath + scIF.FOLDER_NAME + Path.DirectorySeparatorChar;
+                CmnFunc.CheckDirectory(destPath);
 
                 // The loop runs lower-case extensions 0..6, then resets i and runs upper-case
                 // 0..6, although Windows matching ignores case anyway.
                 for (int i = 0; i <= scItem.ExtNum; i++)
                 {
-                    if (!Lg)
+                    if (!upperCase)
                     {
                         extPt = scItem.ExtS[i];
                         if (i == scItem.ExtNum)
                         {
                             i = -1;
-                            Lg = true;
+                            upperCase = true;
                         } 
                     }
-                    else if (Lg)
+                    else if (upperCase)
                     {
                         extPt = scItem.ExtL[i];
                     }
                     // "*.jpg" also matches longer extensions such as ".jpgx", because of how
                     // Windows matches extensions.
-                    fileName = Directory.GetFiles(scIF.SAVE_PATH, "*." + extPt);
-                    for (int j = 0; fileName.Length > j; j++)
+                    filePaths = Directory.GetFiles(scIF.SAVE_PATH, "*." + extPt);
+                    for (int j = 0; filePaths.Length > j; j++)
                     {
-                        filePath = Path.GetFileName(fileName[j]);
+                        fileName = Path.GetFileName(filePaths[j]);
                         // File.Move throws when a file of that name is already in the subfolder,
                         // which stops the loop midway.
-                        File.Move(fileName[j], sourcePath + filePath);
+                        File.Move(filePaths[j], destPath + fileName);
                     }
                 }
                 // FOLDER_NAME must be numeric; "009" becomes "010", and values past 999 just get

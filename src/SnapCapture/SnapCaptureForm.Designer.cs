@@ -67,7 +67,7 @@ namespace SnapCapture
             this.btnStartStop = new System.Windows.Forms.Button();
             this.pnBottom = new System.Windows.Forms.Panel();
             this.btnUpdate = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblOfficialSite = new System.Windows.Forms.Label();
             this.btnExtSetting = new System.Windows.Forms.Button();
             this.lblExtSetting = new System.Windows.Forms.Label();
             this.btnHelp = new System.Windows.Forms.Button();
@@ -269,7 +269,7 @@ namespace SnapCapture
             this.pnFrame.Controls.Add(this.btnStartStop);
             this.pnFrame.Controls.Add(this.pnBottom);
             this.pnFrame.Controls.Add(this.btnUpdate);
-            this.pnFrame.Controls.Add(this.label1);
+            this.pnFrame.Controls.Add(this.lblOfficialSite);
             this.pnFrame.Location = new System.Drawing.Point(9, 297);
             this.pnFrame.Name = "pnFrame";
             this.pnFrame.Size = new System.Drawing.Size(490, 223);
@@ -339,14 +339,14 @@ namespace SnapCapture
             this.btnUpdate.UseVisualStyleBackColor = false;
             this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
             // 
-            // label1
+            // lblOfficialSite
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(244, 179);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(104, 12);
-            this.label1.TabIndex = 15;
-            this.label1.Text = "公式サイトを参照する";
+            this.lblOfficialSite.AutoSize = true;
+            this.lblOfficialSite.Location = new System.Drawing.Point(244, 179);
+            this.lblOfficialSite.Name = "lblOfficialSite";
+            this.lblOfficialSite.Size = new System.Drawing.Size(104, 12);
+            this.lblOfficialSite.TabIndex = 15;
+            this.lblOfficialSite.Text = "公式サイトを参照する";
             // 
             // btnExtSetting
             // 
@@ -453,7 +453,7 @@ namespace SnapCapture
         private Button btnFolderSetting;
         private Panel pnFrame;
         private Panel pnBottom;
-        private Label label1;
+        private Label lblOfficialSite;
         private Button btnExtSetting;
         private Label lblExtSetting;
         private Button btnUpdate;
