@@ -223,7 +223,7 @@ namespace CommonFunction
                 }
                 // FOLDER_NAME must be numeric; "009" becomes "010", and values past 999 just get
                 // longer.
-                int n = int.Parse(scIF.FOLDER_NAME.ToString());
+                int n = int.Parse(scIF.FOLDER_NAME);
                 n++;
                 scIF.FOLDER_NAME = String.Format("{0:D3}", n);
             }

@@ -29,7 +29,7 @@ namespace SnapCapture
             this.cmbExt.Items.AddRange(CommonFunction.scIF.GroupExt);
             this.cmbExt.SelectedIndex = 0;
 
-            this.txtOutPath.Text = @"C:\SnapCapture\WorkSpace\";
+            this.txtOutPath.Text = CommonFunction.scItem.firstWorkSpace;
             this.txtFolder.Text = "001";
 
             key_ctrl = false;
@@ -140,7 +140,7 @@ namespace SnapCapture
                     MessageBox.Show("指定の出力先フォルダは作成できません。\n" +
                                     "初期の出力先フォルダパスを設定します。",
                                     Properties.Resources.ErrorCaption);
-                    this.txtOutPath.Text = @"C:\SnapCapture\WorkSpace\";
+                    this.txtOutPath.Text = CommonFunction.scItem.firstWorkSpace;
                     CommonFunction.LogMgr.SystemLog("ディレクトリがないため、初期フォルダパスを設定", MethodBase.GetCurrentMethod().Name);
                 }
 

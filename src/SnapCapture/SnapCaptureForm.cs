@@ -47,7 +47,7 @@ namespace SnapCapture
             {
                 dir.Create();
             }
-            m_propFile = scItem.relativeXml+ "property.xml";
+            m_propFile = scItem.propertyFile;
             serializer = new XmlSerializer(typeof(XmlExtGroup));
 
             // Writes an empty list only when there is no file yet, so saved settings are kept.
@@ -57,16 +57,13 @@ namespace SnapCapture
             }
             XmlData.XmlDeserialize(new XmlExtGroup(), m_propFile);
 
-            m_propFile = scItem.relativeXml + "property.xml";
-            serializer = new XmlSerializer(typeof(XmlExtGroup));
-
             if (!File.Exists(m_propFile))
             {
                 return;
             }
             using (FileStream fs = new FileStream(m_propFile, FileMode.Open))
             {
-                var i = (XmlExtGroup)serializer.Deserialize(fs);
+                serializer.Deserialize(fs);
                 fs.Close();
             }
         }
@@ -105,7 +102,7 @@ namespace SnapCapture
             if (!CmnFunc.CheckDirectory(txtPath.Text))
             {
                 MessageBox.Show(
-                    Resources.ErrSettingKey.ToString(),
+                    Resources.ErrSettingKey,
                     Resources.ErrorCaption,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error
