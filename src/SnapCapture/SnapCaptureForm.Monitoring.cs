@@ -182,7 +182,7 @@ namespace SnapCapture
             // runs its action more than once.
             this.keyboardHook.KeyUp += new RamGecTools.KeyboardHook.KeyboardHookCallback(this.Global_KeyUp);
             this.keyboardHook.Install();
-            // v1's hook stands down while this one is installed, so each key acts once.
+            // KeyHook stands down while this one is installed, so each key acts once.
             KeyHook.Stop();
         }
 

@@ -17,7 +17,7 @@ namespace SnapCapture
     {
         #region クラス定義
         /// <summary>
-        /// Created in Load; the button and key handlers assume Load has already run.
+        /// Created in the constructor and again in Load.
         /// </summary>
         PrintScreenFunction psFunc;
 

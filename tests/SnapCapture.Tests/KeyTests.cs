@@ -52,7 +52,7 @@ namespace SnapCapture.Tests
             Assert.Single(Directory.GetFiles(Out));
         }
 
-        // Monitoring on: v2's hook; only PrtSc capture on: v1's hook.
+        // Monitoring on: the RamGecTools hook; only PrtSc capture on: KeyHook.
         [Theory]
         [InlineData(true, false)]
         [InlineData(false, true)]
